@@ -239,7 +239,7 @@ namespace _DaldaRex
             // overwrite if it appears between the check and the copy.
             if (!File.Exists(MetaFullPath))
             {
-                File.Copy(@"C:\Program Files\DaldaRex\metadata-10.5-1.0.json", MetaFullPath, true);
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(HPAHLogger).Assembly.Location), MetaFileName), MetaFullPath, true);
             }
 
             CheckSession();
