@@ -186,14 +186,24 @@ namespace Client.Tests
             Assert.Equal(new[] { old }, Directory.GetFiles(AppLogs));
         }
 
+        /// <summary>
+        /// Scans every 0.6 s, already on the least used access point, so that no switch writes
+        /// the Wi-Fi file while the test does; returns once a scan has completed.
+        /// </summary>
+        private void StartWithSettledWifi()
+        {
+            SetWifi("scan_period", "0.6");
+            SetWifi("current", "00-1A-2B-3C-4D-02");
+            StartAndWaitForVersion();
+            WaitUntilIdle();
+            WaitFor(() => Get<bool>("IsWiFiReady"));
+        }
+
         [Fact]
         public void AFailedDisconnectedWifi_GetsItsAdapterDisabledAndEnabled_OnceSettled()
         {
-            SetWifi("scan_period", "0.6");
-            StartAndWaitForVersion();
-            WaitUntilIdle();
+            StartWithSettledWifi();
             Set("lastResumeTime", DateTime.UtcNow.AddHours(-1));
-            WaitFor(() => Get<bool>("IsWiFiReady"));
             SetWifi("connected", "false");
             SetWifi("failed", "true");
 
@@ -206,10 +216,7 @@ namespace Client.Tests
         [Fact]
         public void AFailedWifi_IsLeftAlone_WhileSettling_AndWhenConnected()
         {
-            SetWifi("scan_period", "0.6");
-            StartAndWaitForVersion();
-            WaitUntilIdle();
-            WaitFor(() => Get<bool>("IsWiFiReady"));
+            StartWithSettledWifi();
             SetWifi("failed", "true");
             WaitFor(() => Log().Count(m => m == "Received Scan fail") >= 4);
             Assert.DoesNotContain("check wlan due to wifi failure.", Log());
@@ -218,6 +225,21 @@ namespace Client.Tests
             WaitFor(() => Log().Contains("check wlan due to wifi failure."));
             Thread.Sleep(500);
             Assert.DoesNotContain(Log(), m => m.StartsWith("SWDisable"));
+        }
+
+        [Fact]
+        public void ARadioChange_RestartsTheSettleTime()
+        {
+            StartWithSettledWifi();
+            Set("lastResumeTime", DateTime.UtcNow.AddHours(-1));
+            SetWifi("radio", "off");
+            WaitFor(() => !Get<bool>("IsWiFiReady"));
+
+            SetWifi("radio", "on");
+            SetWifi("connected", "false");
+            SetWifi("failed", "true");
+            WaitFor(() => Log().Count(m => m == "Received Scan fail") >= 4);
+            Assert.DoesNotContain("check wlan due to wifi failure.", Log());
         }
 
         [Fact]
