@@ -36,12 +36,10 @@ namespace HPCommDevControl
     public class DeviceId
     {
         public readonly Bus bus;
-        public readonly string InstanceId;
         public readonly string HardwareId;
 
         public DeviceId(string instanceId)
         {
-            InstanceId = instanceId;
             var parts = instanceId.Split('\\');
             HardwareId = parts.Length > 2 ? string.Join("\\", parts.Take(parts.Length - 1)) : instanceId;
             if (!Enum.TryParse(parts[0], true, out bus))
@@ -65,7 +63,6 @@ namespace HPCommDevControl
         public int problem;
         public string UpperFilter;
         public string DriverVersion;
-        public string Fault;
 
         internal Device(string[] fields)
         {
@@ -75,7 +72,6 @@ namespace HPCommDevControl
             int.TryParse(fields[3], out problem);
             UpperFilter = fields[4];
             DriverVersion = fields[5];
-            Fault = fields[6];
         }
 
         public bool IsVisible()
