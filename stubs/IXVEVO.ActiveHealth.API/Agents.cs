@@ -84,8 +84,10 @@ namespace IXVEVO.ActiveHealth.API.Agents
                 uploads.Add(upload);
             }
 
-            while (history.Count > 0 && history.Sum(line => line.Length + 1) > MaxHistoryFileSize)
+            var size = history.Sum(line => line.Length + 1);
+            while (size > MaxHistoryFileSize)
             {
+                size -= history[0].Length + 1;
                 history.RemoveAt(0);
             }
             Directory.CreateDirectory(Path.GetDirectoryName(HistoryFile));
