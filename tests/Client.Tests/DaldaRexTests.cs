@@ -25,8 +25,12 @@ namespace Client.Tests
             WaitFor(() => Log().Any(m => m.StartsWith("Version : ")));
         }
 
+        /// <summary>
+        /// Waits for the passes that the start chains (up to 6) to have begun and ended.
+        /// </summary>
         private void WaitUntilIdle()
         {
+            WaitFor(() => Get<int>("StartRecoveryCount") > 0);
             WaitFor(() => !Get<bool>("RunRecoverProcess") && Get<int>("StartRecoveryCount") == 0);
         }
 
@@ -37,6 +41,7 @@ namespace Client.Tests
 
             WaitFor(() => Log().Contains("Load Balance is enabled."));
             Assert.Contains("Cloud logging is enabled.", Log());
+            WaitFor(() => File.Exists(AgentRuns) && File.ReadAllText(AgentRuns).Length > 0);
             Assert.Single(File.ReadAllLines(AgentRuns));
         }
 
@@ -65,7 +70,7 @@ namespace Client.Tests
             WaitFor(() => Device(Ethernet).Contains("|Started|0|"));
             WaitFor(() => Log().Contains("SWEnable failed device : " + EthernetName));
             Assert.Contains("SWDisable failed device : " + EthernetName, Log());
-            Assert.Contains("\"6\": \"ReEnable\"", Sessions());
+            WaitFor(() => Sessions().Contains("\"6\": \"ReEnable\""));
             Assert.Contains("\"5\": \"Success\"", Sessions());
             Assert.True(File.Exists(Path.Combine(AppLogs, "metadata-10.5-1.0.json")));
         }
@@ -263,6 +268,7 @@ namespace Client.Tests
         {
             SetWifi("scan_period", "0.6");
             StartAndWaitForVersion();
+            WaitFor(() => Get<DateTime>("StartTime") != default(DateTime));
             Set("StartTime", DateTime.Now.AddMinutes(-4));
 
             WaitFor(() => !Get<bool>("IsNeedLB"));
@@ -274,7 +280,8 @@ namespace Client.Tests
         {
             SetDevice(Ethernet, "Stopped", 43, "reenable");
             StartAndWaitForVersion("interval_timer");
-            WaitFor(() => Device(Ethernet).Contains("|Stopped|22|"));
+            WaitFor(() => Get<System.Timers.Timer>("interval_timer").Enabled);
+            Assert.Contains("|Stopped|22|", Device(Ethernet));
 
             Stop();
 

@@ -166,12 +166,29 @@ namespace Client.Tests
 
         public override void Dispose()
         {
-            if (Service != null)
+            try
             {
-                Stop();
+                if (Service != null)
+                {
+                    // A timer that fires while OnStop runs would change the service's lists under
+                    // it: the timers are stopped first and given time to finish what they started.
+                    do
+                    {
+                        foreach (var name in Timers)
+                        {
+                            Get<System.Timers.Timer>(name).Stop();
+                        }
+                        Thread.Sleep(300);
+                    }
+                    while (Timers.Any(name => Get<System.Timers.Timer>(name).Enabled));
+                    Stop();
+                }
             }
-            Environment.SetEnvironmentVariable("PATH", _oldPath);
-            base.Dispose();
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", _oldPath);
+                base.Dispose();
+            }
         }
     }
 }
