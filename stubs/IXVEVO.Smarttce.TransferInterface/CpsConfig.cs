@@ -29,27 +29,16 @@ namespace IXVEVO.Smarttce.TransferInterface.CpsConfig
     /// </summary>
     public class CpsConfigFile : ICpsConfigFile
     {
-        private readonly string _path;
-        private Dictionary<string, string> _values;
+        private readonly Dictionary<string, string> _values = new Dictionary<string, string>();
 
         /// <summary>
-        /// With readNow the file is read here, otherwise on the first lookup; either way once.
+        /// The file is read here, once; every caller asks for that with readNow.
         /// </summary>
         public CpsConfigFile(ICpsProperties properties, bool readNow)
         {
-            _path = properties.ConfigFile;
-            if (readNow)
+            if (File.Exists(properties.ConfigFile))
             {
-                Load();
-            }
-        }
-
-        private Dictionary<string, string> Load()
-        {
-            _values = new Dictionary<string, string>();
-            if (File.Exists(_path))
-            {
-                foreach (var line in File.ReadAllLines(_path))
+                foreach (var line in File.ReadAllLines(properties.ConfigFile))
                 {
                     var separator = line.IndexOf('=');
                     if (separator > 0 && !line.TrimStart().StartsWith("#"))
@@ -58,12 +47,11 @@ namespace IXVEVO.Smarttce.TransferInterface.CpsConfig
                     }
                 }
             }
-            return _values;
         }
 
         public string ReadStringProperty(string key)
         {
-            return (_values ?? Load()).TryGetValue(key, out string value) ? value : null;
+            return _values.TryGetValue(key, out string value) ? value : null;
         }
 
         public bool? ReadBoolProperty(string key)

@@ -36,12 +36,7 @@ namespace IXVEVO.Smarttce.TransferInterface
 
         public StorageClient Build(ConnectionPolicy policy)
         {
-            ICpsProperties properties = policy == ConnectionPolicy.Amazon ? (ICpsProperties) _amazon : _apollo;
-            if (properties == null)
-            {
-                throw new InvalidOperationException("No properties set for " + policy);
-            }
-            return new StorageClient(properties, policy.ToString());
+            return new StorageClient(policy == ConnectionPolicy.Amazon ? (ICpsProperties) _amazon : _apollo, policy.ToString());
         }
     }
 
