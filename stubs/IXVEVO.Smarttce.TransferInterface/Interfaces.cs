@@ -8,6 +8,10 @@ namespace IXVEVO.Smarttce.TransferInterface.ApolloDataPlatform
 {
     public interface IApolloProperties : ICpsProperties
     {
+        /// <summary>
+        /// The analytics platform's application; its files land in a folder of that name.
+        /// </summary>
+        string AdpApplication { get; }
     }
 }
 

@@ -1,6 +1,6 @@
 // Stand-in for the maker's IXVEVO.Smarttce.TransferInterface library (upload client). The cloud
-// is a folder on this machine, one subfolder per destination and container; it is "down" when
-// that folder is absent. See README.md, Stand-ins.
+// is a folder on this machine, one subfolder per destination (the analytics platform's under its
+// application) and container; it is "down" when that folder is absent. See README.md, Stand-ins.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -36,7 +36,9 @@ namespace IXVEVO.Smarttce.TransferInterface
 
         public StorageClient Build(ConnectionPolicy policy)
         {
-            return new StorageClient(policy == ConnectionPolicy.Amazon ? (ICpsProperties) _amazon : _apollo, policy.ToString());
+            return policy == ConnectionPolicy.Amazon
+                ? new StorageClient(_amazon, policy.ToString())
+                : new StorageClient(_apollo, Path.Combine(policy.ToString(), _apollo.AdpApplication));
         }
     }
 

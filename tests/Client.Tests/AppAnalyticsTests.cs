@@ -20,7 +20,7 @@ namespace Client.Tests
     {
         private string Cloud => Path.Combine(ActiveHealth, "Cloud");
         private string Backlog => Path.Combine(ActiveHealth, "Backlog");
-        private string Apollo => Path.Combine(Cloud, "Apollo", "active-health");
+        private string Apollo => Path.Combine(Cloud, "Apollo", "HPActiveHealth", "active-health");
 
         private string Session(string app, string name, string content)
         {
@@ -177,16 +177,17 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void CloudProperties_ReadTheConfigOnEachAccess()
+        public void Main_InTestMode_SendsToTheTestApplication()
         {
-            Write("ActiveHealth.config", "ApolloHash=abc\n");
-            var properties = new CloudProperties();
-            Assert.Equal("abc", properties.AdpValidHashes);
-            Assert.Equal("HPActiveHealth", properties.AdpApplication);
+            Write("ActiveHealth.config", "TestMode=true\n");
+            Directory.CreateDirectory(Cloud);
+            ActiveHealthGeneralConfiguration.OptIn = true;
+            Session("AppOne", "a.json", "{}");
 
-            Write("ActiveHealth.config", "ApolloHash=def\nTestMode=true\n");
-            Assert.Equal("def", properties.AdpValidHashes);
-            Assert.Equal("HPActiveHealth_Test", properties.AdpApplication);
+            Program.Main(new string[0]);
+
+            Assert.Single(FilesUnder(Path.Combine(Cloud, "Apollo", "HPActiveHealth_Test", "active-health")));
+            Assert.Single(FilesUnder(Cloud));
         }
 
         [Theory]
