@@ -69,11 +69,10 @@ namespace IXVEVO.ActiveHealth.AppAnalytics
         private void WhatsThis_Label_MouseUp(object sender, MouseButtonEventArgs e)
         {
             var newWindow = new MoreInfoWindow();
-            // Centres on the work area's width and height, not its origin, so on a work area that
-            // doesn't start at zero (taskbar on the left or top) the window sits offset by that
-            // much. Example: a 1920-wide area and a 600-wide window give Left 660.
-            newWindow.Left = (SystemParameters.WorkArea.Right - SystemParameters.WorkArea.Left) / 2 - newWindow.Width/2;
-            newWindow.Top = (SystemParameters.WorkArea.Bottom - SystemParameters.WorkArea.Top) / 2 - newWindow.Height/2;
+            // Centres on the work area, from its origin, so a taskbar on the left or top is allowed
+            // for. Example: a 1920-wide area from 0 and a 600-wide window give Left 660.
+            newWindow.Left = SystemParameters.WorkArea.Left + (SystemParameters.WorkArea.Right - SystemParameters.WorkArea.Left) / 2 - newWindow.Width/2;
+            newWindow.Top = SystemParameters.WorkArea.Top + (SystemParameters.WorkArea.Bottom - SystemParameters.WorkArea.Top) / 2 - newWindow.Height/2;
             LOG.Info("Showing More Info");
             // Modal, so the consent window can't be confirmed while the notice is open.
             newWindow.ShowDialog();

@@ -11,8 +11,8 @@ namespace IXVEVO.ActiveHealth.AppAnalytics
     public partial class MoreInfoWindow : Window
     {
         /// <summary>
-        /// Becomes true only after the first NavigateToString call, so the Navigating event that
-        /// load raises is let through.
+        /// Becomes true once the first navigation, the one that NavigateToString starts, has been
+        /// let through, since the control raises Navigating only after the window is shown.
         /// </summary>
         private bool _loaded;
 
@@ -23,7 +23,6 @@ namespace IXVEVO.ActiveHealth.AppAnalytics
             var provider = new StringProvider();
             this.Title = provider.Resources.MoreInfoTitle;
             TextContent.NavigateToString(provider.Resources.MoreInfoText);
-            _loaded = true;
         }
 
         /// <summary>
@@ -39,6 +38,7 @@ namespace IXVEVO.ActiveHealth.AppAnalytics
                 // browser, since UseShellExecute defaults to true on .NET Framework.
                 Process.Start(new ProcessStartInfo { FileName = "http://www.privacy-info.example/go/privacy" });
             }
+            _loaded = true;
         }
     }
 }

@@ -194,13 +194,28 @@ namespace Client.Tests
         [InlineData("zh-TW", typeof(StringResources_zhTW))]
         [InlineData("zh-SG", typeof(StringResources_zhCN))]
         [InlineData("sw-KE", typeof(StringResourcesDefault))]
+        [InlineData("de", typeof(StringResources_deDE))]
         public void StringProvider_PicksTheExactLocale_ElseTheFirstOfTheLanguage_ElseTheDefault(string culture, Type expected)
+        {
+            Assert.IsType(expected, ResourcesFor(culture));
+        }
+
+        [Theory]
+        [InlineData("sv-SE")]
+        [InlineData("ru-RU")]
+        public void StringProvider_TheMoreInfoPageIsHeadedByItsTitle(string culture)
+        {
+            var resources = ResourcesFor(culture);
+            Assert.Contains("<h2>\n" + resources.MoreInfoTitle + "\n</h2>", resources.MoreInfoText.Replace("\r", ""));
+        }
+
+        private static IStringResources ResourcesFor(string culture)
         {
             var old = Thread.CurrentThread.CurrentUICulture;
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
             try
             {
-                Assert.IsType(expected, new StringProvider().Resources);
+                return new StringProvider().Resources;
             }
             finally
             {

@@ -199,42 +199,42 @@ h1 { font-size: 16pt; }
 <body>
 
 <h2>
-Dodatne informacije o prikupljanju podataka o softveru
+Mer information om datainsamling av programvara
 </h2>
 
 <p>
-Kompanija HP prikuplja i analizira podatke o korišćenju računara, štampača, uređaja, softvera i usluga i povezane tehničke podatke sa vašeg uređaja iz sledećih razloga: 1) kako bi vam pružala proizvode i usluge, uključujući ažuriranja i upozorenja u vezi sa firmverom i softverom [da bi se osigurao neprekidni rad uređaja ili usluge]; 2) kako bi vam preko uređaja ili e-poštom pružala informacije i prednosti koje su važne za vas (uz vaš pristanak) i 3) kako bi poboljšavala proizvode, usluge i poslove.
+HP samlar in och analyserar data om användningen av datorer, skrivare, enheter, programvara och tjänster samt tillhörande tekniska data från din enhet i följande huvudsakliga syften: 1) att tillhandahålla produkter och tjänster till dig, inklusive uppdateringar av inbyggd programvara och programvara samt varningar [för att säkerställa att enheten eller tjänsten fortsätter att fungera]; 2) att ge dig information och förmåner som är relevanta för dig via enheten eller via e-post (med ditt samtycke) och 3) att förbättra våra produkter, tjänster och vår affärsverksamhet.
 </p>
 
 <p>
-Tipovi prikupljenih podataka koje kompanija HP prikuplja s vašeg uređaja obuhvataju:
+De typer av data som HP samlar in från din enhet omfattar:
 </p>
 
 
 <ul>
 <li>
-Informacije o vašem računaru, štampaču i uređaju kao što su operativni sistem, količina memorije, region, jezik, vremenska zona, broj modela, serijski broj, verzija pretraživača, prodavac računara, port za povezivanje i dodatne tehničke informacije koje se razlikuju u zavisnosti od proizvoda.
+Information om din dator, skrivare och enhet, till exempel operativsystem, minnesmängd, region, språk, tidszon, modellnummer, serienummer, webbläsarversion, datorleverantör, anslutningsport och ytterligare teknisk information som varierar beroende på produkt.
 </li>
 <li>
-Informacije o korišćenju proizvoda kompanije HP kao što su odštampane stranice, režim štampanja, medijum koji se koristi, marka mastila ili tonera, tip odštampanih datoteka (.pdf, .jpg, etc.), aplikacija koja se koristi za štampanje (Word, Excel, Adobe Photoshop itd.), veličina datoteke, vremenska oznaka i korišćenje i stanje potrošnog materijala.
+Information om användningen av HP-produkter, till exempel utskrivna sidor, utskriftsläge, använt material, märke på bläck eller toner, typ av utskriven fil (.pdf, .jpg osv.), program som används för utskrift (Word, Excel, Adobe Photoshop osv.), filstorlek, tidsstämpel samt användning och status för andra förbrukningsartiklar till skrivaren.
 </li>
 <li>
-Događaji štampanja i korišćene funkcije kao što su upozorenja „Nizak nivo mastila“, korišćenje foto-kartica, faks, skener i ugrađeni Web server i dodatne tehničke informacije koje se razlikuju u zavisnosti od proizvoda.
+Utskriftshändelser och funktioner som används, till exempel varningar om ”Lite bläck kvar”, användning av fotokort, fax, skanning och inbyggd webbserver, samt ytterligare teknisk information som varierar beroende på produkt.
 </li>
 <li>
-Adrese od kojih potiče e-pošta i teme e-poruka poslatih na vaš uređaj (za mrežne usluge kao što je ePrint Center).
+Avsändarens e-postadress och ämnesraden i meddelanden som skickas till din enhet (för webbtjänster som ePrint Center).
 </li>
 <li>
-Informacije u vezi sa aplikacijama kompanije HP kao što su lokacija, jezik, datum proizvodnje, verzija softvera, informacije o izborima deljenja podataka, status garancije, starost uređaja i detalji ažuriranja.
+Information om HP-program, till exempel plats, språk, tillverkningsdatum, programvaruversioner, val för datadelning, garantistatus, enhetens ålder och uppdateringsinformation.
 </li>
 </ul>
 
 <p>
-Kompanija HP može da analizira ove podatke u kombinaciji sa drugim podacima koji su prikupljeni u sladu sa Izjavom o privatnosti kompanije HP, kao što su podaci ili druge informacije prikupljene kroz druge interakcije s kompanijom HP, od drugih HP korisnika ili trećih lica ili prikupljeni iz javnih ili komercijalnih izvora.
+HP kan analysera dessa data tillsammans med annan information som samlas in i enlighet med HP:s sekretesspolicy, till exempel data eller annan information som samlats in genom andra interaktioner med HP, andra HP-kunder eller tredje parter, eller som hämtats från offentligt eller kommersiellt tillgängliga källor.
 </p>
 
 <p>
-Da biste pročitali izjavu o zaštiti privatnosti kompanije HP, posetite lokaciju
+Om du vill läsa HP:s sekretesspolicy går du till
 <a href=""#"">
 www.vendor.example/go/privacy</a>.
 </p>

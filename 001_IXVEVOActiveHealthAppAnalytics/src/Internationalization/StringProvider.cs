@@ -79,9 +79,9 @@ namespace IXVEVO.ActiveHealth.AppAnalytics.Internationalization
             }
             else
             {
-                // A neutral culture's LCID can't be turned into a RegionInfo and throws, so this
-                // step assumes a specific culture.
-                var country = new RegionInfo(culture.LCID).TwoLetterISORegionName;
+                // A neutral culture's LCID can't be turned into a RegionInfo, so a neutral culture
+                // has no country and takes the first entry of its language.
+                var country = culture.IsNeutralCulture ? null : new RegionInfo(culture.LCID).TwoLetterISORegionName;
                 var exact = matching.Where(res => res.Key.country == country).Select(v => v.Value).FirstOrDefault();
                 if (exact != null)
                 {
