@@ -21,6 +21,7 @@ namespace _DaldaRex
         private string SessionID = Guid.NewGuid().ToString("B").ToUpper();
 
         public string LogFile = "";
+        public bool Saved;
 
         public AppSession(DateTime Current, string LogPath)
         {
@@ -124,10 +125,11 @@ namespace _DaldaRex
                     sw.WriteLine("\t\t\t\t\t\"" + eve.ClassVersion + "\": {");
                     sw.WriteLine("\t\t\t\t\t\t\"V\": \"" + eve.Version + "\",");
                     sw.WriteLine("\t\t\t\t\t\t\"DT\": \"" + eve.EventTime.ToString("yyyyMMddTHHmmss") + "\",");
-                    // Backslashes in device IDs are doubled so the JSON string stays valid. The
-                    // other fields are written as they are.
+                    // Backslashes in device IDs, and backslashes and quotes in device names, are
+                    // escaped so the JSON strings stay valid. The other fields are written as they
+                    // are.
                     sw.WriteLine("\t\t\t\t\t\t\"1\": \"" + eve.DevID.Replace("\\", "\\\\") + "\",");
-                    sw.WriteLine("\t\t\t\t\t\t\"2\": \"" + eve.DevName + "\",");
+                    sw.WriteLine("\t\t\t\t\t\t\"2\": \"" + eve.DevName.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\",");
                     sw.WriteLine("\t\t\t\t\t\t\"3\": \"" + eve.Type.ToString() + "\",");
                     sw.WriteLine("\t\t\t\t\t\t\"4\": \"" + eve.Error.ToString() + "\",");
                     sw.WriteLine("\t\t\t\t\t\t\"5\": \"" + eve.Result.ToString() + "\",");
@@ -151,11 +153,12 @@ namespace _DaldaRex
                 sw.WriteLine("\t\t}\n\t]\n}");   // events and top
                 
                 sw.Close();
+                Saved = true;
             }
             catch (IOException)
             {
                 // A failed write is dropped. The events stay in EventList, so the next save writes
-                // them again.
+                // them again, to the same file while this session has never been saved.
                 return;
             }
             
@@ -191,9 +194,9 @@ namespace _DaldaRex
                 Directory.CreateDirectory(LogPath);
             }
 
-            // Starting at Now and keeping the minimum gives the earliest write time of the log
-            // files. With no log files it stays Now, and logging stays active.
-            DateTime LastestLog = DateTime.Now;
+            // Keeping the maximum gives the latest write time of the log files. With no log files
+            // it stays MinValue, and logging stays active.
+            DateTime LastestLog = DateTime.MinValue;
 
             var files = Directory.EnumerateFiles(LogPath, "*.json");
             foreach(string currentFile in files)
@@ -206,7 +209,7 @@ namespace _DaldaRex
                 }
 
                 DateTime lastModified = System.IO.File.GetLastWriteTime(Path.Combine(LogPath,currentFile));
-                if (lastModified < LastestLog)
+                if (lastModified > LastestLog)
                 {
                     LastestLog = lastModified;
                 }
@@ -214,9 +217,9 @@ namespace _DaldaRex
 
             }
 
-            // Past 30 days, logging is switched off for the life of this object and no session is
-            // created. WriteEvent and CheckSession then return early.
-            if ((DateTime.Now - LastestLog).TotalDays > 30)
+            // Past 30 days since the latest log, logging is switched off for the life of this
+            // object and no session is created. WriteEvent and CheckSession then return early.
+            if (LastestLog != DateTime.MinValue && (DateTime.Now - LastestLog).TotalDays > 30)
             {
                 this.Activated = false;
                 return;
@@ -259,9 +262,8 @@ namespace _DaldaRex
             }
 
             // A new session starts when the current one is over 24 hours old, or when its file is
-            // gone after events were already saved. A session with no events yet has no file to
-            // miss.
-            if (Session.IsExpired(DateTime.Now.ToLocalTime()) || ((!File.Exists(Session.LogFile)) && (Session.EventList.Count != 0)))
+            // gone after it was saved. A session never saved yet has no file to miss.
+            if (Session.IsExpired(DateTime.Now.ToLocalTime()) || ((!File.Exists(Session.LogFile)) && Session.Saved))
             {
                 NewSession();
             }

@@ -470,9 +470,9 @@ namespace _DaldaRex
             {
                 ChangeDeviceSWStatus(true, dev);
 
-                // For re-enables, a success is logged immediately. The confirmation step may log
-                // the same device again with its final result.
-                if (LastError == ConnectionError.YellowBang)
+                // A Wi-Fi adapter re-enabled after scan failures is logged here. Failed devices
+                // re-enabled during recovery are logged by the confirmation step, with their result.
+                if (LastError == ConnectionError.RedX)
                 {
                     if (HPAHlog != null)
                     {
@@ -679,12 +679,16 @@ namespace _DaldaRex
                 }
             };
             proc.Start();
+            // The output is read to its end, so a child that fills the pipe can still exit.
+            proc.StandardOutput.ReadToEnd();
             // This waits with no timeout, so a hung child process blocks the timer thread that
             // called it.
             proc.WaitForExit();
 
             // Retrieve the app's exit code
-            if (proc.ExitCode == 0)
+            int exitCode = proc.ExitCode;
+            proc.Dispose();
+            if (exitCode == 0)
             {
                 return true;
             }

@@ -181,7 +181,7 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void Logger_LogsNothing_After30DaysWithoutPickup()
+        public void Logger_LogsNothing_30DaysAfterItsLatestLog()
         {
             var old = Write(Path.Combine(AppLogs, "20261101T000000000.json"), "{}");
             File.SetLastWriteTime(old, DateTime.Now.AddDays(-31));
@@ -189,6 +189,11 @@ namespace Client.Tests
             new HPAHLogger().WriteEvent(Ethernet, EthernetName, ConnectionError.YellowBang, RecoverResult.Success, RecoveryMethod.ReEnable, 6000);
 
             Assert.Equal(new[] { old }, Directory.GetFiles(AppLogs));
+
+            File.SetLastWriteTime(Write(Path.Combine(AppLogs, "20261201T000000000.json"), "{}"), DateTime.Now.AddDays(-1));
+            new HPAHLogger().WriteEvent(Ethernet, EthernetName, ConnectionError.YellowBang, RecoverResult.Success, RecoveryMethod.ReEnable, 6000);
+            Assert.Equal(3, Directory.GetFiles(AppLogs, "2*.json").Length);
+            WaitFor(() => File.Exists(AgentRuns));
         }
 
         /// <summary>
