@@ -5,8 +5,8 @@
 set -euo pipefail
 root="$(cd "$(dirname "$0")/.." && pwd)"
 machine="${MACHINE:-$root/.machine}"
-service="$root/002_DaldaRex/bin/Debug/net48"
-analytics="$root/001_IXVEVOActiveHealthAppAnalytics/bin/Debug/net48"
+service="$root/DaldaRex/bin/Debug/net48"
+analytics="$root/IXVEVO.ActiveHealth.AppAnalytics/bin/Debug/net48"
 
 dotnet build "$root/Client.slnx" -v q -nologo
 if [ ! -d "$machine" ]; then
