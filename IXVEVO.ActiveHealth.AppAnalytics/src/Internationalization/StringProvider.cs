@@ -43,7 +43,7 @@ namespace IXVEVO.ActiveHealth.AppAnalytics.Internationalization
             {new Culture("it","IT"), new StringResources_itIT()},
             {new Culture("ja","JP"), new StringResources_jaJP()},
             {new Culture("ko","KR"), new StringResources_koKR()},
-            {new Culture("lt","TS"), new StringResources_ltTS()},
+            {new Culture("lt","LT"), new StringResources_ltLT()},
             {new Culture("lv","LV"), new StringResources_lvLV()},
             {new Culture("nb","NO"), new StringResources_nbNO()},
             {new Culture("nl","NL"), new StringResources_nlNL()},

@@ -6,7 +6,7 @@ namespace IXVEVO.ActiveHealth.AppAnalytics.Internationalization
     /// Supplies the Lithuanian text for the consent prompt through IStringResources. Each property
     /// returns a constant literal, and nothing is computed.
     /// </summary>
-    class StringResources_ltTS : IStringResources
+    class StringResources_ltLT : IStringResources
     {
         //Lithuanian string resource class
         #region IStringResources interface members
