@@ -4,7 +4,6 @@ using IXVEVO.ActiveHealth.API.Configuration;
 using IXVEVO.ActiveHealth.Commons.Properties;
 using IXVEVO.ActiveHealth.Commons.Security;
 using IXVEVO.Smarttce.TransferInterface;
-using IXVEVO.Smarttce.TransferInterface.Amazon;
 using IXVEVO.Smarttce.TransferInterface.AuthorizationControl;
 using IXVEVO.Smarttce.TransferInterface.CpsConfig;
 using log4net;
@@ -49,7 +48,7 @@ namespace IXVEVO.ActiveHealth.AppAnalytics.Cloud
                     if (!string.IsNullOrEmpty(destination) && destination.ToUpper() == "KINESIS")
                     {
                         _cloudStorage = new ConnectionBuilder()
-                            .SetAmazonProperties((IAmazonProperties) properties)
+                            .SetAmazonProperties(properties)
                             .Build(ConnectionPolicy.Amazon);
 
                         _container = config.ReadStringProperty("CloudDestinationTarget");
