@@ -126,21 +126,21 @@ namespace _DaldaRex
             IPAddress repAddress = null;
 
             // Get All Interface
-            List<NetworkInterface> list = NetworkInterface.GetAllNetworkInterfaces().ToList<NetworkInterface>();
+            List<NetworkInterface> list = NetworkInterface.GetAllNetworkInterfaces().ToList();
 
-            if (list.Any<NetworkInterface>())
+            if (list.Any())
             {
                 foreach (NetworkInterface i in list)
                 {
                     var properties = i.GetIPProperties();
                     if (properties != null)
                     {
-                        var gatewaycolletion = properties.GatewayAddresses;
-                        if (gatewaycolletion.Any<GatewayIPAddressInformation>())
+                        var gatewayCollection = properties.GatewayAddresses;
+                        if (gatewayCollection.Any())
                         {
                             // The first interface with an IPv4 gateway wins. Interface order
                             // therefore decides which gateway is pinged.
-                            GatewayIPAddressInformation firstGateway = gatewaycolletion.FirstOrDefault<GatewayIPAddressInformation>(g => g.Address.AddressFamily.ToString() == "InterNetwork");
+                            GatewayIPAddressInformation firstGateway = gatewayCollection.FirstOrDefault(g => g.Address.AddressFamily.ToString() == "InterNetwork");
 
                             if (firstGateway != null)
                             {
@@ -166,9 +166,7 @@ namespace _DaldaRex
 
             // A single echo is sent, and reachability depends only on ping.exe returning exit code
             // 0. The call blocks until ping finishes.
-            bool isReachable = ExecuteCMD("ping.exe", "-n 1 " + repAddress.ToString());
-
-            return isReachable;
+            return ExecuteCMD("ping.exe", "-n 1 " + repAddress.ToString());
         }
         protected override void OnStart(string[] args)
         {
@@ -400,7 +398,7 @@ namespace _DaldaRex
                         // Load balancing is only started on scans within 3 minutes of
                         // initialization. The first scan after that turns it off for good, until
                         // the service restarts.
-                        if (Convert.ToDouble(DateTime.Now.Subtract(StartTime).TotalMinutes) <= 3)
+                        if (DateTime.Now.Subtract(StartTime).TotalMinutes <= 3)
                         {
                             WifiLoad.StartLoadBalance();
                         } 
@@ -502,7 +500,7 @@ namespace _DaldaRex
             }
         }
 
-        private void CheckBIOSManufactuer()
+        private void CheckBIOSManufacturer()
         {
             // Query the BIOS Manfacturer to see if really HP product
             if (!this.HPProduct)
@@ -565,7 +563,7 @@ namespace _DaldaRex
             if (IsResume == false)
             {
                 CheckProductLine();
-                CheckBIOSManufactuer();
+                CheckBIOSManufacturer();
                 CheckSystemProperties();
             }
 
@@ -801,12 +799,10 @@ namespace _DaldaRex
                                     if (!install.InfFailed)
                                     {
                                         install.InfFailed = true;
-                                        h.InfFailed = true;
                                     }
                                     else
                                     {
                                         install.InstallerFailed = true;
-                                        h.InstallerFailed = true;
                                     }
 
                                     if (HPAHlog != null)
