@@ -37,7 +37,7 @@ namespace _DaldaRex
 
         public AppSession(string LogPath)
         {
-            Date = DateTime.Now.ToLocalTime().AddSeconds(10);
+            Date = DateTime.Now.AddSeconds(10);
             LogFile = Path.Combine(LogPath, Date.ToString("yyyyMMddTHHmmssfff") + ".json");  
 
             Initialization();
@@ -181,8 +181,7 @@ namespace _DaldaRex
 
         public void NewSession()
         {
-            DateTime Now = DateTime.Now.ToLocalTime();
-            Session = new AppSession(Now, LogPath);
+            Session = new AppSession(DateTime.Now, LogPath);
         }
 
         private void Initialization()
@@ -196,7 +195,7 @@ namespace _DaldaRex
 
             // Keeping the maximum gives the latest write time of the log files. With no log files
             // it stays MinValue, and logging stays active.
-            DateTime LastestLog = DateTime.MinValue;
+            DateTime LatestLog = DateTime.MinValue;
 
             var files = Directory.EnumerateFiles(LogPath, "*.json");
             foreach(string currentFile in files)
@@ -209,9 +208,9 @@ namespace _DaldaRex
                 }
 
                 DateTime lastModified = System.IO.File.GetLastWriteTime(Path.Combine(LogPath,currentFile));
-                if (lastModified > LastestLog)
+                if (lastModified > LatestLog)
                 {
-                    LastestLog = lastModified;
+                    LatestLog = lastModified;
                 }
 
 
@@ -219,7 +218,7 @@ namespace _DaldaRex
 
             // Past 30 days since the latest log, logging is switched off for the life of this
             // object and no session is created. WriteEvent and CheckSession then return early.
-            if (LastestLog != DateTime.MinValue && (DateTime.Now - LastestLog).TotalDays > 30)
+            if (LatestLog != DateTime.MinValue && (DateTime.Now - LatestLog).TotalDays > 30)
             {
                 this.Activated = false;
                 return;
@@ -249,8 +248,7 @@ namespace _DaldaRex
 
             // Each event is saved right away, so the file on disk always matches the events
             // collected so far.
-            HPAHEvent NewEvent = new HPAHEvent(DateTime.Now.ToLocalTime(), DevID, DevName, Error, Result, Method, Duration);
-            Session.AddEvent(NewEvent);
+            Session.AddEvent(new HPAHEvent(DateTime.Now, DevID, DevName, Error, Result, Method, Duration));
             Session.SaveAndClose();
         }
 
@@ -263,13 +261,13 @@ namespace _DaldaRex
 
             // A new session starts when the current one is over 24 hours old, or when its file is
             // gone after it was saved. A session never saved yet has no file to miss.
-            if (Session.IsExpired(DateTime.Now.ToLocalTime()) || ((!File.Exists(Session.LogFile)) && Session.Saved))
+            if (Session.IsExpired(DateTime.Now) || ((!File.Exists(Session.LogFile)) && Session.Saved))
             {
                 NewSession();
             }
             // Duration is refreshed before every save so the written value covers the newest
             // event.
-            Session.UpdateDuration(DateTime.Now.ToLocalTime());
+            Session.UpdateDuration(DateTime.Now);
         }
     }
 }
